@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// survives on its own.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Both operands are typed UnityEngine.Object, so the == bound below is the one declared on
