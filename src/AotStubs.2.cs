@@ -42,7 +42,7 @@ public static void EnvMapAnimator_op_Inequality()
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
 // With both operands null this evaluates to false. Like the equality result, it is discarded.
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -82,7 +82,7 @@ public static void TMPro_TMP_DigitValidator_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -114,7 +114,7 @@ public static void TMPro_TMP_PhoneNumberValidator_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -146,7 +146,7 @@ public static void TMPro_TMP_TextEventHandler_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -182,7 +182,7 @@ public static void TMPro_Examples_Benchmark01_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -214,7 +214,7 @@ public static void TMPro_Examples_Benchmark01_UGUI_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -246,7 +246,7 @@ public static void TMPro_Examples_Benchmark02_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -278,7 +278,7 @@ public static void TMPro_Examples_Benchmark03_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -310,7 +310,7 @@ public static void TMPro_Examples_Benchmark04_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -342,7 +342,7 @@ public static void TMPro_Examples_CameraController_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -374,7 +374,7 @@ public static void TMPro_Examples_ObjectSpin_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -406,7 +406,7 @@ public static void TMPro_Examples_ShaderPropAnimator_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -438,7 +438,7 @@ public static void TMPro_Examples_SimpleScript_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -470,7 +470,7 @@ public static void TMPro_Examples_SkewTextExample_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -502,7 +502,7 @@ public static void TMPro_Examples_TeleType_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -534,7 +534,7 @@ public static void TMPro_Examples_TextConsoleSimulator_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -566,7 +566,7 @@ public static void TMPro_Examples_TextMeshProFloatingText_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -598,7 +598,7 @@ public static void TMPro_Examples_TextMeshSpawner_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
@@ -630,7 +630,7 @@ public static void TMPro_Examples_TMPro_InstructionOverlay_op_Inequality()
 {
 var l = (UnityEngine.Object)null;
 var r = (UnityEngine.Object)null;
-var isEqual = l != r;
+var isNotEqual = l != r;
 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 invoker.Invoke(null, l, r);
 invoker.Invoke(null);
