@@ -47,7 +47,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object temp_3 = null;
 			// Assigning the result keeps the expression legal as a statement, just as in the
 			// equality stub.
-			var __OpEq0 = temp_2 != temp_3;
+			var __OpNeq0 = temp_2 != temp_3;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_2, (object)temp_3);
 			((InvokerBase)invoker0).Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_6 = null;
 			UnityEngine.Object temp_7 = null;
-			var __OpEq0 = temp_6 != temp_7;
+			var __OpNeq0 = temp_6 != temp_7;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_6, (object)temp_7);
 			((InvokerBase)invoker0).Invoke(null);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_10 = null;
 			UnityEngine.Object temp_11 = null;
-			var __OpEq0 = temp_10 != temp_11;
+			var __OpNeq0 = temp_10 != temp_11;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_10, (object)temp_11);
 			((InvokerBase)invoker0).Invoke(null);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_14 = null;
 			UnityEngine.Object temp_15 = null;
-			var __OpEq0 = temp_14 != temp_15;
+			var __OpNeq0 = temp_14 != temp_15;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_14, (object)temp_15);
 			((InvokerBase)invoker0).Invoke(null);
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_18 = null;
 			UnityEngine.Object temp_19 = null;
-			var __OpEq0 = temp_18 != temp_19;
+			var __OpNeq0 = temp_18 != temp_19;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_18, (object)temp_19);
 			((InvokerBase)invoker0).Invoke(null);
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_22 = null;
 			UnityEngine.Object temp_23 = null;
-			var __OpEq0 = temp_22 != temp_23;
+			var __OpNeq0 = temp_22 != temp_23;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_22, (object)temp_23);
 			((InvokerBase)invoker0).Invoke(null);
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_26 = null;
 			UnityEngine.Object temp_27 = null;
-			var __OpEq0 = temp_26 != temp_27;
+			var __OpNeq0 = temp_26 != temp_27;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_26, (object)temp_27);
 			((InvokerBase)invoker0).Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_30 = null;
 			UnityEngine.Object temp_31 = null;
-			var __OpEq0 = temp_30 != temp_31;
+			var __OpNeq0 = temp_30 != temp_31;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_30, (object)temp_31);
 			((InvokerBase)invoker0).Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_34 = null;
 			UnityEngine.Object temp_35 = null;
-			var __OpEq0 = temp_34 != temp_35;
+			var __OpNeq0 = temp_34 != temp_35;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_34, (object)temp_35);
 			((InvokerBase)invoker0).Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_38 = null;
 			UnityEngine.Object temp_39 = null;
-			var __OpEq0 = temp_38 != temp_39;
+			var __OpNeq0 = temp_38 != temp_39;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_38, (object)temp_39);
 			((InvokerBase)invoker0).Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_42 = null;
 			UnityEngine.Object temp_43 = null;
-			var __OpEq0 = temp_42 != temp_43;
+			var __OpNeq0 = temp_42 != temp_43;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_42, (object)temp_43);
 			((InvokerBase)invoker0).Invoke(null);
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_46 = null;
 			UnityEngine.Object temp_47 = null;
-			var __OpEq0 = temp_46 != temp_47;
+			var __OpNeq0 = temp_46 != temp_47;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_46, (object)temp_47);
 			((InvokerBase)invoker0).Invoke(null);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_50 = null;
 			UnityEngine.Object temp_51 = null;
-			var __OpEq0 = temp_50 != temp_51;
+			var __OpNeq0 = temp_50 != temp_51;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_50, (object)temp_51);
 			((InvokerBase)invoker0).Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_54 = null;
 			UnityEngine.Object temp_55 = null;
-			var __OpEq0 = temp_54 != temp_55;
+			var __OpNeq0 = temp_54 != temp_55;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_54, (object)temp_55);
 			((InvokerBase)invoker0).Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_58 = null;
 			UnityEngine.Object temp_59 = null;
-			var __OpEq0 = temp_58 != temp_59;
+			var __OpNeq0 = temp_58 != temp_59;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_58, (object)temp_59);
 			((InvokerBase)invoker0).Invoke(null);
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_62 = null;
 			UnityEngine.Object temp_63 = null;
-			var __OpEq0 = temp_62 != temp_63;
+			var __OpNeq0 = temp_62 != temp_63;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_62, (object)temp_63);
 			((InvokerBase)invoker0).Invoke(null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_66 = null;
 			UnityEngine.Object temp_67 = null;
-			var __OpEq0 = temp_66 != temp_67;
+			var __OpNeq0 = temp_66 != temp_67;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_66, (object)temp_67);
 			((InvokerBase)invoker0).Invoke(null);
@@ -654,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_70 = null;
 			UnityEngine.Object temp_71 = null;
-			var __OpEq0 = temp_70 != temp_71;
+			var __OpNeq0 = temp_70 != temp_71;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_70, (object)temp_71);
 			((InvokerBase)invoker0).Invoke(null);
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object temp_74 = null;
 			UnityEngine.Object temp_75 = null;
-			var __OpEq0 = temp_74 != temp_75;
+			var __OpNeq0 = temp_74 != temp_75;
 			var invoker0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			((InvokerBase)invoker0).Invoke(null, (object)temp_74, (object)temp_75);
 			((InvokerBase)invoker0).Invoke(null);
