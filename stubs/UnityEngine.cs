@@ -21,7 +21,8 @@ namespace UnityEngine.Scripting
     }
 }
 
-// Namespaces that src/AotStubs.4.cs names in using directives; it uses no type in them.
+// Namespaces that src/AotStubs.UILayoutAndControls.cs names in using directives; it uses no type
+// in them.
 namespace UnityEngine.EventSystems { }
 namespace UnityEngine.Playables { }
 namespace UnityEngine.Profiling { }
